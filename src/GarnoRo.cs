@@ -1861,9 +1861,12 @@ namespace GarnoRo
             Config.Save();
         }
 
+        // Held by the plugin: a watcher that nothing holds is collected and stops raising events.
+        private FileSystemWatcher? _watcher;
+
         private void SetupWatcher()
         {
-            FileSystemWatcher watcher = new FileSystemWatcher(BepInEx.Paths.ConfigPath, ConfigFileName);
+            FileSystemWatcher watcher = _watcher = new FileSystemWatcher(BepInEx.Paths.ConfigPath, ConfigFileName);
             watcher.Changed += ReadConfigValues;
             watcher.Created += ReadConfigValues;
             watcher.Renamed += ReadConfigValues;
