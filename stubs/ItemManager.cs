@@ -75,7 +75,6 @@ namespace ItemManager
     {
         public static readonly List<Item> RegisteredItems = new();
 
-        public readonly string AssetBundleFileName;
         public readonly string PrefabName;
         public readonly LocalizeKey Name = new();
         public readonly LocalizeKey Description = new();
@@ -85,9 +84,9 @@ namespace ItemManager
         public int MaximumRequiredStationLevel = int.MaxValue;
         public int CraftAmount = 1;
 
+        // The asset bundle is not loaded: no engine here.
         public Item(string assetBundleFileName, string prefabName)
         {
-            AssetBundleFileName = assetBundleFileName;
             PrefabName = prefabName;
             RegisteredItems.Add(this);
         }

@@ -7,7 +7,6 @@ namespace ServerSync
 {
     public class ConfigSync
     {
-        public readonly string Name;
         public string? DisplayName;
         public string? CurrentVersion;
         public string? MinimumRequiredVersion;
@@ -15,9 +14,9 @@ namespace ServerSync
         public ConfigEntryBase? LockingConfig { get; private set; }
         public List<ConfigEntryBase> SyncedConfigs { get; } = new();
 
+        // The name would tell this mod's settings apart on the server; with no server it is not needed.
         public ConfigSync(string name)
         {
-            Name = name;
         }
 
         public void AddLockingConfigEntry<T>(ConfigEntry<T> lockingConfig)
