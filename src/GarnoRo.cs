@@ -1182,7 +1182,7 @@ namespace GarnoRo
             chest_samu.RequiredItems.Add("BlackMetal", 30);
             chest_samu.RequiredItems.Add("YggdrasilWood", 30);
             chest_samu.RequiredItems.Add("TrophySeeker", 6);
-            chest_samu.RequiredUpgradeItems.Add("Blackmetal", 10);
+            chest_samu.RequiredUpgradeItems.Add("BlackMetal", 10);
             chest_samu.RequiredUpgradeItems.Add("TrophySeeker", 1);
             chest_samu.CraftAmount = 1;
 
