@@ -61,7 +61,16 @@ namespace BepInEx.Configuration
         {
             ConfigEntry<T> entry = new(section, key, defaultValue, configDescription);
             if (File.Exists(ConfigFilePath) && ReadValues().TryGetValue((section, key), out string? value))
-                entry.SetSerializedValue(value);
+            {
+                try
+                {
+                    entry.SetSerializedValue(value);
+                }
+                catch (Exception)
+                {
+                    // A value that does not parse is not taken: the default stands, and Save() writes it back.
+                }
+            }
             _entries.Add(entry);
             Save();
             return entry;

@@ -26,9 +26,12 @@ namespace GarnoRo.Tests
             Paths.ConfigPath = Path.Combine(Path.GetTempPath(), "GarnoRo.Tests-" + Guid.NewGuid());
             _console = TextWriter.Synchronized(_log);
             Console.SetOut(_console);
+            ConfigFilePath = Path.Combine(Paths.ConfigPath, "veldanor.GarnoRo.cfg");
+            // The file is left from a session before, with a value that does not parse.
+            Directory.CreateDirectory(Paths.ConfigPath);
+            File.WriteAllText(ConfigFilePath, "[1 - General]\nLock Configuration = of\n");
             Plugin = new Plugin();
             Plugin.Awake();
-            ConfigFilePath = Path.Combine(Paths.ConfigPath, "veldanor.GarnoRo.cfg");
             ConfigAfterAwake = File.ReadAllText(ConfigFilePath);
         }
 
@@ -91,6 +94,7 @@ namespace GarnoRo.Tests
             Assert.Contains("[1 - General]", _fixture.ConfigAfterAwake);
             Assert.Contains("## If on, the configuration is locked and can be changed by server admins only." +
                             " [Synced with Server]", _fixture.ConfigAfterAwake);
+            // The value that did not parse gives way to the default.
             Assert.Contains("Lock Configuration = On", _fixture.ConfigAfterAwake);
 
             ConfigSync configSync = PluginFixture.PluginField<ConfigSync>("ConfigSync");
