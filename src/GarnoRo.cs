@@ -46,15 +46,15 @@ namespace GarnoRo
             [UsedImplicitly] public Action<BepInEx.Configuration.ConfigEntryBase>? CustomDrawer;
         }
 
-        private static ConfigEntry<Toggle>? _serverConfigLocked = null!;
+        private static ConfigEntry<Toggle> _serverConfigLocked = null!;
 
-        private static ConfigEntry<Toggle>? _recipeIsActiveConfig = null!;
+        private static ConfigEntry<Toggle> _recipeIsActiveConfig = null!;
 
         public void Awake()
         {
             _serverConfigLocked = config("1 - General", "Lock Configuration", Toggle.On,
                 "If on, the configuration is locked and can be changed by server admins only.");
-            ConfigSync.AddLockingConfigEntry(_serverConfigLocked!);
+            ConfigSync.AddLockingConfigEntry(_serverConfigLocked);
 
             ItemManager.Item helm_hood = new ItemManager.Item("neckhelm", "neckhelm");
             helm_hood.Name.English("Neck-King Crown");
