@@ -201,46 +201,46 @@ namespace GarnoRo
             armor_legsb.RequiredUpgradeItems.Add("BoneFragments", 3);
             armor_legsb.CraftAmount = 1;
 
-            ItemManager.Item helm_serpent = new ItemManager.Item("heavybronzehelm", "heavybronzehelm");
-            helm_serpent.Name.English("Battleswine Helm");
-            helm_serpent.Description.English("A heavy bronze helmet with curved horns jutting forward.");
+            ItemManager.Item helm_heavybronze = new ItemManager.Item("heavybronzehelm", "heavybronzehelm");
+            helm_heavybronze.Name.English("Battleswine Helm");
+            helm_heavybronze.Description.English("A heavy bronze helmet with curved horns jutting forward.");
 
-            helm_serpent.Crafting.Add(ItemManager.CraftingTable.Forge, 2);
-            helm_serpent.MaximumRequiredStationLevel = 7;
-            helm_serpent.RequiredItems.Add("Bronze", 20);
-            helm_serpent.RequiredItems.Add("BoneFragments", 5);
-            helm_serpent.RequiredItems.Add("TrophyGreydwarfBrute", 1);
-            helm_serpent.RequiredUpgradeItems.Add("Bronze", 8);
-            helm_serpent.RequiredUpgradeItems.Add("BoneFragments", 3);
-            helm_serpent.CraftAmount = 1;
+            helm_heavybronze.Crafting.Add(ItemManager.CraftingTable.Forge, 2);
+            helm_heavybronze.MaximumRequiredStationLevel = 7;
+            helm_heavybronze.RequiredItems.Add("Bronze", 20);
+            helm_heavybronze.RequiredItems.Add("BoneFragments", 5);
+            helm_heavybronze.RequiredItems.Add("TrophyGreydwarfBrute", 1);
+            helm_heavybronze.RequiredUpgradeItems.Add("Bronze", 8);
+            helm_heavybronze.RequiredUpgradeItems.Add("BoneFragments", 3);
+            helm_heavybronze.CraftAmount = 1;
 
-            ItemManager.Item armor_serpent = new ItemManager.Item("heavybronzechest", "heavybronzechest");
-            armor_serpent.Name.English("Battleswine Pauldrons");
-            armor_serpent.Description.English(
+            ItemManager.Item armor_heavybronze = new ItemManager.Item("heavybronzechest", "heavybronzechest");
+            armor_heavybronze.Name.English("Battleswine Pauldrons");
+            armor_heavybronze.Description.English(
                 "Thick bronze pauldrons, inspired by the might of the wild boar.");
 
-            armor_serpent.Crafting.Add(ItemManager.CraftingTable.Forge, 2);
-            armor_serpent.MaximumRequiredStationLevel = 7;
-            armor_serpent.RequiredItems.Add("Bronze", 20);
-            armor_serpent.RequiredItems.Add("BoneFragments", 5);
-            armor_serpent.RequiredItems.Add("TrophyBoar", 1);
-            armor_serpent.RequiredUpgradeItems.Add("Bronze", 8);
-            armor_serpent.RequiredUpgradeItems.Add("BoneFragments", 3);
-            armor_serpent.CraftAmount = 1;
+            armor_heavybronze.Crafting.Add(ItemManager.CraftingTable.Forge, 2);
+            armor_heavybronze.MaximumRequiredStationLevel = 7;
+            armor_heavybronze.RequiredItems.Add("Bronze", 20);
+            armor_heavybronze.RequiredItems.Add("BoneFragments", 5);
+            armor_heavybronze.RequiredItems.Add("TrophyBoar", 1);
+            armor_heavybronze.RequiredUpgradeItems.Add("Bronze", 8);
+            armor_heavybronze.RequiredUpgradeItems.Add("BoneFragments", 3);
+            armor_heavybronze.CraftAmount = 1;
 
-            ItemManager.Item legs_serpent = new ItemManager.Item("heavybronzelegs", "heavybronzelegs");
-            legs_serpent.Name.English("Battleswine Kilt");
-            legs_serpent.Description.English(
+            ItemManager.Item legs_heavybronze = new ItemManager.Item("heavybronzelegs", "heavybronzelegs");
+            legs_heavybronze.Name.English("Battleswine Kilt");
+            legs_heavybronze.Description.English(
                 "A heavy skirt which is weighted down, and provides surprising protection.");
 
-            legs_serpent.Crafting.Add(ItemManager.CraftingTable.Forge, 2);
-            legs_serpent.MaximumRequiredStationLevel = 7;
-            legs_serpent.RequiredItems.Add("Bronze", 20);
-            legs_serpent.RequiredItems.Add("LeatherScraps", 10);
-            legs_serpent.RequiredItems.Add("TrophyFrostTroll", 1);
-            legs_serpent.RequiredUpgradeItems.Add("Bronze", 8);
-            legs_serpent.RequiredUpgradeItems.Add("BoneFragments", 3);
-            legs_serpent.CraftAmount = 1;
+            legs_heavybronze.Crafting.Add(ItemManager.CraftingTable.Forge, 2);
+            legs_heavybronze.MaximumRequiredStationLevel = 7;
+            legs_heavybronze.RequiredItems.Add("Bronze", 20);
+            legs_heavybronze.RequiredItems.Add("LeatherScraps", 10);
+            legs_heavybronze.RequiredItems.Add("TrophyFrostTroll", 1);
+            legs_heavybronze.RequiredUpgradeItems.Add("Bronze", 8);
+            legs_heavybronze.RequiredUpgradeItems.Add("BoneFragments", 3);
+            legs_heavybronze.CraftAmount = 1;
 
             ItemManager.Item helm_serpentanc = new ItemManager.Item("ancienthelm", "ancienthelm");
             helm_serpentanc.Name.English("Ancient Helm");
@@ -797,49 +797,49 @@ namespace GarnoRo
             legs_bear.RequiredUpgradeItems.Add("BlackMetal", 10);
             legs_bear.CraftAmount = 1;
 
-            ItemManager.Item helm_troll = new ItemManager.Item("loxhunthelm", "loxhunthelm");
-            helm_troll.Name.English("Golden Lox Mask");
-            helm_troll.Description.English(
+            ItemManager.Item helm_loxhunt = new ItemManager.Item("loxhunthelm", "loxhunthelm");
+            helm_loxhunt.Name.English("Golden Lox Mask");
+            helm_loxhunt.Description.English(
                 "Some creative liberties have been used here - not least the presence of two tongues - to strike fear into your enemies.");
 
-            helm_troll.Crafting.Add(ItemManager.CraftingTable.Forge, 4);
-            helm_troll.MaximumRequiredStationLevel = 7;
-            helm_troll.RequiredItems.Add("Coins", 950);
-            helm_troll.RequiredItems.Add("BlackMetal", 20);
-            helm_troll.RequiredItems.Add("TrophyLox", 2);
-            helm_troll.RequiredUpgradeItems.Add("Coins", 100);
-            helm_troll.RequiredUpgradeItems.Add("BlackMetal", 10);
-            helm_troll.CraftAmount = 1;
+            helm_loxhunt.Crafting.Add(ItemManager.CraftingTable.Forge, 4);
+            helm_loxhunt.MaximumRequiredStationLevel = 7;
+            helm_loxhunt.RequiredItems.Add("Coins", 950);
+            helm_loxhunt.RequiredItems.Add("BlackMetal", 20);
+            helm_loxhunt.RequiredItems.Add("TrophyLox", 2);
+            helm_loxhunt.RequiredUpgradeItems.Add("Coins", 100);
+            helm_loxhunt.RequiredUpgradeItems.Add("BlackMetal", 10);
+            helm_loxhunt.CraftAmount = 1;
 
-            ItemManager.Item chest_troll = new ItemManager.Item("loxhuntchest", "loxhuntchest");
-            chest_troll.Name.English("Loxgol Armor");
-            chest_troll.Description.English(
+            ItemManager.Item chest_loxhunt = new ItemManager.Item("loxhuntchest", "loxhuntchest");
+            chest_loxhunt.Name.English("Loxgol Armor");
+            chest_loxhunt.Description.English(
                 "Heavy armor embodying the bulk and power of the Lox, with an Eastern flare.");
 
-            chest_troll.Crafting.Add(ItemManager.CraftingTable.Forge, 4);
-            chest_troll.MaximumRequiredStationLevel = 7;
-            chest_troll.RequiredItems.Add("Coins", 950);
-            chest_troll.RequiredItems.Add("BlackMetal", 20);
-            chest_troll.RequiredItems.Add("JuteRed", 20);
-            chest_troll.RequiredItems.Add("TrophyGoblinShaman", 1);
-            chest_troll.RequiredUpgradeItems.Add("Coins", 100);
-            chest_troll.RequiredUpgradeItems.Add("BlackMetal", 10);
-            chest_troll.CraftAmount = 1;
+            chest_loxhunt.Crafting.Add(ItemManager.CraftingTable.Forge, 4);
+            chest_loxhunt.MaximumRequiredStationLevel = 7;
+            chest_loxhunt.RequiredItems.Add("Coins", 950);
+            chest_loxhunt.RequiredItems.Add("BlackMetal", 20);
+            chest_loxhunt.RequiredItems.Add("JuteRed", 20);
+            chest_loxhunt.RequiredItems.Add("TrophyGoblinShaman", 1);
+            chest_loxhunt.RequiredUpgradeItems.Add("Coins", 100);
+            chest_loxhunt.RequiredUpgradeItems.Add("BlackMetal", 10);
+            chest_loxhunt.CraftAmount = 1;
 
-            ItemManager.Item legs_troll = new ItemManager.Item("loxhuntlegs", "loxhuntlegs");
-            legs_troll.Name.English("Loxgol Leggings");
-            legs_troll.Description.English(
+            ItemManager.Item legs_loxhunt = new ItemManager.Item("loxhuntlegs", "loxhuntlegs");
+            legs_loxhunt.Name.English("Loxgol Leggings");
+            legs_loxhunt.Description.English(
                 "Ornamental skirts and wicked black scale-mail.");
 
-            legs_troll.Crafting.Add(ItemManager.CraftingTable.Forge, 4);
-            legs_troll.MaximumRequiredStationLevel = 7;
-            legs_troll.RequiredItems.Add("Coins", 950);
-            legs_troll.RequiredItems.Add("BlackMetal", 20);
-            legs_troll.RequiredItems.Add("JuteRed", 20);
-            legs_troll.RequiredItems.Add("TrophyGoblinShaman", 1);
-            legs_troll.RequiredUpgradeItems.Add("Coins", 100);
-            legs_troll.RequiredUpgradeItems.Add("BlackMetal", 10);
-            legs_troll.CraftAmount = 1;
+            legs_loxhunt.Crafting.Add(ItemManager.CraftingTable.Forge, 4);
+            legs_loxhunt.MaximumRequiredStationLevel = 7;
+            legs_loxhunt.RequiredItems.Add("Coins", 950);
+            legs_loxhunt.RequiredItems.Add("BlackMetal", 20);
+            legs_loxhunt.RequiredItems.Add("JuteRed", 20);
+            legs_loxhunt.RequiredItems.Add("TrophyGoblinShaman", 1);
+            legs_loxhunt.RequiredUpgradeItems.Add("Coins", 100);
+            legs_loxhunt.RequiredUpgradeItems.Add("BlackMetal", 10);
+            legs_loxhunt.CraftAmount = 1;
 
             ItemManager.Item helm_barb = new ItemManager.Item("ss_barbhelm", "ss_barbhelm");
             helm_barb.Name.English("Jawbone Casque");
